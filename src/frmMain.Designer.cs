@@ -154,7 +154,7 @@ namespace BCD_Collector_PM250
             this.lblReadCnt.ForeColor = System.Drawing.Color.Red;
             this.lblReadCnt.Location = new System.Drawing.Point(155, 32);
             this.lblReadCnt.Name = "lblReadCnt";
-            this.lblReadCnt.Size = new System.Drawing.Size(70, 18);
+            this.lblReadCnt.Size = new System.Drawing.Size(70, 24);
             this.lblReadCnt.Text = "0";
             this.lblReadCnt.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
@@ -163,7 +163,7 @@ namespace BCD_Collector_PM250
             this.lblTitle3.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
             this.lblTitle3.Location = new System.Drawing.Point(97, 32);
             this.lblTitle3.Name = "lblTitle3";
-            this.lblTitle3.Size = new System.Drawing.Size(54, 18);
+            this.lblTitle3.Size = new System.Drawing.Size(54, 24);
             this.lblTitle3.Text = "件数";
             this.lblTitle3.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 

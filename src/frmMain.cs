@@ -47,7 +47,7 @@ namespace BCD_Collector_PM250
             intReadCnt = Log.DataCount(strLogFName);
             lblReadCnt.Text = intReadCnt.ToString();
 
-            string folder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+            string folder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             Info.FileName = folder + "\\Setting.ini";
             Info.GetData();
 
