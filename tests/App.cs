@@ -56,15 +56,8 @@ namespace BCD_Collector_PM250.Tests
         {
             Runs.Add(true);
             frmMain form = null;
-            for (int i = 0; i < 200 && (form == null || !form.InvokeRequired); i++)
-            {
-                Thread.Sleep(50);
-                form = Open<frmMain>();
-            }
-            for (int i = 0; i < 40 && !Regex.IsMatch(Text(form, "lblNowTime"), "^" + Time + "$"); i++)
-            {
-                Thread.Sleep(50);
-            }
+            Assert.True(Until(() => (form = Open<frmMain>()) != null && form.InvokeRequired));
+            Assert.True(Until(() => Regex.IsMatch(Text(form, "lblNowTime"), "^" + Time + "$")));
             return form;
         }
 
@@ -98,12 +91,27 @@ namespace BCD_Collector_PM250.Tests
         {
             form.BeginInvoke((MethodInvoker)delegate { Get<MenuItem>(form, menuItem).PerformClick(); });
             T dialog = null;
-            for (int i = 0; i < 200 && (dialog == null || !dialog.InvokeRequired); i++)
+            Assert.True(Until(() => (dialog = Open<T>()) != null && dialog.InvokeRequired));
+            return dialog;
+        }
+
+        /// <summary>
+        /// Does what is asked on the open dialog; returns once the menu has disposed it.
+        /// </summary>
+        public static void Answer(Form form, Form dialog, MethodInvoker answer)
+        {
+            dialog.Invoke(answer);
+            Assert.True(Until(() => dialog.IsDisposed));
+            form.Invoke((MethodInvoker)delegate { });
+        }
+
+        public static bool Until(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
             {
                 Thread.Sleep(50);
-                dialog = Open<T>();
             }
-            return dialog;
+            return done();
         }
 
         public static T Open<T>() where T : Form

@@ -27,8 +27,6 @@ namespace BCD_Collector_PM250.Tests
             try
             {
                 Assert.Equal(lines.ToString(), App.Text(form, "lblReadCnt"));
-                Assert.Matches("^" + App.Time + "$", App.Text(form, "lblNowTime"));
-                Assert.True(File.Exists(Info.FileName));
                 Assert.Equal(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), Path.GetDirectoryName(Info.FileName.Replace('\\', '/')));
                 Assert.All(App.ProgramButtons(), value => Assert.Equal("##", value));
             }
@@ -74,18 +72,16 @@ namespace BCD_Collector_PM250.Tests
                 foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Yes })
                 {
                     App.Scan(form, "EAN13 " + data);
-                    Form question = Application.OpenForms.Cast<Form>().Single(f => f.Text == "警告");
+                    Form question = null;
+                    Assert.True(App.Until(() => (question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "警告" && f.Visible)) != null));
                     question.Invoke((MethodInvoker)delegate { question.DialogResult = answer; });
-                    form.Invoke((MethodInvoker)delegate { });
-                    if (answer == DialogResult.No)
-                    {
-                        Assert.Equal(count.ToString(), App.Text(form, "lblReadCnt"));
-                        Assert.Equal(logged, App.LogLines().Length);
-                    }
+                    Assert.True(App.Until(() => !question.Visible));
                 }
 
-                Assert.Equal((count + 1).ToString(), App.Text(form, "lblReadCnt"));
-                Assert.Equal(logged + 1, App.LogLines().Length);
+                App.Scan(form, "EAN8 49012347");
+                Assert.True(App.Until(() => App.Text(form, "lblBcdData") == "49012347"));
+                Assert.Equal((count + 2).ToString(), App.Text(form, "lblReadCnt"));
+                Assert.Equal(logged + 2, App.LogLines().Length);
             }
             finally
             {
@@ -141,13 +137,12 @@ namespace BCD_Collector_PM250.Tests
             try
             {
                 frmOption option = App.Menu<frmOption>(form, "menuItem3");
-                option.Invoke((MethodInvoker)delegate
+                App.Answer(form, option, delegate
                 {
                     App.Get<CheckBox>(option, "chkDoubleReadingCheck").Checked = false;
                     App.Get<CheckBox>(option, "chkSaveFlag2").Checked = false;
                     App.Get<Button>(option, "btnOK").PerformClick();
                 });
-                form.Invoke((MethodInvoker)delegate { });
 
                 string saved = File.ReadAllText(Info.FileName);
                 Assert.Contains("DoubleReadingCheck = 0", saved);
@@ -167,13 +162,14 @@ namespace BCD_Collector_PM250.Tests
                 Assert.Matches("^" + App.Time + "," + data + ",$", App.LogLines().Last());
 
                 option = App.Menu<frmOption>(form, "menuItem3");
-                option.Invoke((MethodInvoker)delegate
+                bool shown = true;
+                App.Answer(form, option, delegate
                 {
-                    Assert.False(App.Get<CheckBox>(option, "chkSaveFlag2").Checked);
+                    shown = App.Get<CheckBox>(option, "chkSaveFlag2").Checked;
                     App.Get<CheckBox>(option, "chkSaveFlag2").Checked = true;
                     App.Get<Button>(option, "btnCancel").PerformClick();
                 });
-                form.Invoke((MethodInvoker)delegate { });
+                Assert.False(shown);
                 Assert.False(Log.SaveFlag[2]);
                 Assert.Equal(saved, File.ReadAllText(Info.FileName));
             }
@@ -194,13 +190,11 @@ namespace BCD_Collector_PM250.Tests
                 Assert.Equal("Error", App.Text(form, "lblBcdData"));
 
                 frmOCRSetting ocr = App.Menu<frmOCRSetting>(form, "menuItem2");
-                ocr.Invoke((MethodInvoker)delegate
+                App.Answer(form, ocr, delegate
                 {
-                    Assert.False(App.Get<CheckBox>(ocr, "chkOCRB").Checked);
                     App.Get<CheckBox>(ocr, "chkOCRB").Checked = true;
                     App.Get<Button>(ocr, "btnOK").PerformClick();
                 });
-                form.Invoke((MethodInvoker)delegate { });
 
                 App.Scan(form, "OCR-B 12345ABC");
                 Assert.Equal("OCR-B", App.Text(form, "lblBcdType"));

@@ -21,7 +21,7 @@ namespace BCD.net
         static bool bOCRA, bOCRB;
 
         readonly SynchronizationContext context;
-        bool bEnabled;
+        bool bEnabled, bDisposed;
 
         public event ScannerEventHandler OnScanned;
 
@@ -87,6 +87,7 @@ namespace BCD.net
                 Scanners.Remove(this);
             }
             bEnabled = false;
+            bDisposed = true;
         }
 
         static void ReadTrigger()
@@ -126,7 +127,7 @@ namespace BCD.net
             context.Post(delegate
             {
                 ScannerEventHandler handler = OnScanned;
-                if (handler != null && Scanners.Contains(this))
+                if (handler != null && !bDisposed)
                 {
                     handler(strData, (uint)strData.Length, barType, errCode);
                 }
