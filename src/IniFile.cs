@@ -26,10 +26,11 @@ namespace BCD_Collector_PM250
 
             // The default is returned when the file is missing, unreadable, or lacks the key.
             strLData = strP_DefVal;
+            StreamReader cFile = null;
 
             try
             {
-                StreamReader cFile = new StreamReader(strP_FName, Encoding.Default);
+                cFile = new StreamReader(strP_FName, Encoding.Default);
 
                 while (true)
                 {
@@ -58,11 +59,18 @@ namespace BCD_Collector_PM250
                         break;
                     }
                 }
-                cFile.Close();
             }
             catch (Exception e)
             {
                 strLBuf = e.Message;
+            }
+            finally
+            {
+                // Closed on every path, so the file is not left open when a line throws.
+                if (cFile != null)
+                {
+                    cFile.Close();
+                }
             }
 
             return strLData;

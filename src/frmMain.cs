@@ -190,10 +190,11 @@ namespace BCD_Collector_PM250
         }
         private void pf_MenuEnd()
         {
-            // Restores the taskbar and program keys before closing; leaving the app another way
-            // skips this.
+            // Restores the taskbar and program keys and releases the scanner before closing;
+            // leaving the app another way skips this.
             UnitAPI.HideTaskBar(false);
             f_Restore_Programbuttons();
+            BScanner.Dispose();
             Close();
         }
         private void frmMain_KeyDown(object sender, KeyEventArgs e)

@@ -68,8 +68,6 @@ namespace BCD_Collector_PM250.Tests
         {
             form.Invoke((MethodInvoker)delegate { Get<MenuItem>(form, "menuItem4").PerformClick(); });
             Assert.True(Ended.Wait(10000));
-            // On the handheld the process ends here; the tests go on, so the scanner stops taking pulls.
-            Get<IDisposable>(form, "BScanner").Dispose();
         }
 
         /// <summary>
