@@ -75,8 +75,7 @@ namespace BCD_Collector_PM250
             // value throws here.
             for (int i = 1; i < 12; i++)
             {
-                string current = sKeyName+i.ToString() ;
-                RegistryKey key = Registry.CurrentUser.OpenSubKey(current, true);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(sKeyName + i.ToString(), true);
                 strProgramButtons[i] = key.GetValue(sValueName).ToString();
                 // "##" replaces each assignment so the keys launch nothing; the old values are
                 // kept for f_Restore_Programbuttons.
@@ -98,8 +97,7 @@ namespace BCD_Collector_PM250
 
             for (int i = 1; i < 12; i++)
             {
-                string current = sKeyName + i.ToString();
-                RegistryKey key = Registry.CurrentUser.OpenSubKey(current, true);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(sKeyName + i.ToString(), true);
                 // Writes back what f_ini_Programbuttons saved, so it must have run first in this
                 // session.
                 key.SetValue(sValueName, strProgramButtons[i]);
@@ -155,8 +153,7 @@ namespace BCD_Collector_PM250
         }
         private void timTimer_Tick(object sender, EventArgs e)
         {
-            DateTime cDate = DateTime.Now;
-            lblNowTime.Text = cDate.ToString("yyyy/MM/dd  HH:mm:ss");
+            lblNowTime.Text = DateTime.Now.ToString("yyyy/MM/dd  HH:mm:ss");
         }
         private void menuItem2_Click(object sender, EventArgs e)
         {
@@ -169,7 +166,7 @@ namespace BCD_Collector_PM250
             BScanner.Dispose();
 
             frmOCRSetting frmOCR = new frmOCRSetting();
-            DialogResult dlg = frmOCR.ShowDialog();
+            frmOCR.ShowDialog();
             frmOCR.Dispose();
 
             pf_BCD_Init();
@@ -181,7 +178,7 @@ namespace BCD_Collector_PM250
         private void pf_MenuSetting()
         {
             frmOption frmOption = new frmOption();
-            DialogResult dlg = frmOption.ShowDialog();
+            frmOption.ShowDialog();
             frmOption.Dispose();
         }
         private void menuItem4_Click(object sender, EventArgs e)
