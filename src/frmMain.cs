@@ -86,7 +86,7 @@ namespace BCD_Collector_PM250
             // Signalling this named event makes the key table be re-read so the registry change
             // takes effect now.
             IntPtr hEventHandle = CreateEvent(System.IntPtr.Zero, false, false, "UpdateUserActionTableEvent");
-            EventModify(hEventHandle, 0x2 | 0x1);                //0x3 = EVENT_SET
+            EventModify(hEventHandle, 0x3);                //0x3 = EVENT_SET
             CloseHandle(hEventHandle);
         }
 
@@ -105,7 +105,7 @@ namespace BCD_Collector_PM250
                 key.Close();
             }
             IntPtr hEventHandle = CreateEvent(System.IntPtr.Zero, false, false, "UpdateUserActionTableEvent");
-            EventModify(hEventHandle, 0x2 | 0x1);                //0x3 = EVENT_SET
+            EventModify(hEventHandle, 0x3);                //0x3 = EVENT_SET
             CloseHandle(hEventHandle);
         }
 
