@@ -46,7 +46,7 @@ namespace BCD_Collector_PM250
             // is written back as it was.
             byte[] Values = new byte[2];
             GetBacklightValues(Values);
-            Values[0] = (byte)pValue;
+            Values[0] = pValue;
             SetBacklightValues(Values);
         }
         public static void SetBackLight_Battery(byte pValue)
@@ -54,7 +54,7 @@ namespace BCD_Collector_PM250
             // Same read-modify-write as the AC setter, changing only index 1.
             byte[] Values = new byte[2];
             GetBacklightValues(Values);
-            Values[1] = (byte)pValue;
+            Values[1] = pValue;
             SetBacklightValues(Values);
         }
         public static void SetBackLight_All(byte Value_AC, byte Value_Battery)
@@ -151,8 +151,7 @@ namespace BCD_Collector_PM250
         public static string GetModel()
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            UInt32 len = 0;
-            GetModelName(sb, len);
+            GetModelName(sb, 0);
             return sb.ToString();
         }
 
